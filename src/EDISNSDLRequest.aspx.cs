@@ -41,7 +41,7 @@ public partial class EDISNSDLRequest : LORVETRO.BasePageUI
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("EDISNSDLRequest.aspx", "EDIS NSDL Request Exception: ", ex.Message.ToString());
+            ErrorLog.WriteLog("EDISNSDLRequest.aspx", "EDIS NSDL Request Exception: ", ex.Message);
         }
 
     }
